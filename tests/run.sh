@@ -3,7 +3,7 @@
 set -u
 cd "$(dirname "$0")/.."
 dotnet build src -nologo -v q || exit 1
-export LC_ALL=C
+export LC_ALL=C # the grades below use '.' as the decimal separator
 pass=0 fail=0
 run() { printf "$1" | timeout 60 script -qec 'dotnet run --project src --no-build' /dev/null | tr -d '\r'; printf '\nexit=%s\n' "${PIPESTATUS[1]}"; }
 result() { if [ "$2" = 0 ]; then pass=$((pass + 1)); else fail=$((fail + 1)); echo "FAIL: $1"; echo "$out"; fi; }
